@@ -13,12 +13,12 @@ namespace SKRevitPluginPipeInsulation.Views.UserControls
 
         private void CommentsCheckBox_Checked(object sender, RoutedEventArgs e)
         {
-
+            CommentsTextBox.IsEnabled = true;
         }
 
         private void CommentsCheckBox_Unchecked(object sender, RoutedEventArgs e)
         {
-
+            CommentsTextBox.IsEnabled = false;
         }
     }
 }
